@@ -1,0 +1,25 @@
+#region Using Directives
+
+using ProtoBuf;
+
+#endregion
+
+namespace obritia.Game
+{
+  [ProtoContract()]
+  public class UnwearItemReq
+  {
+    
+    private ulong _iid;
+    [ProtoMember(1, IsRequired = true, DataFormat = DataFormat.TwosComplement)]
+    public ulong iid
+    {
+      get { return _iid; }
+      set { _iid = value; }
+    }
+  
+    public UnwearItemReq() {}
+  
+  }
+  
+}
