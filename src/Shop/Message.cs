@@ -326,46 +326,6 @@ namespace obritia.Common
 namespace obritia.Common
 {
         
-        public enum ItemStatus
-        {
-                ITEM_STATUS_OWN = 0,
-                ITEM_STATUS_EQUIPED = 1,
-                ITEM_STATUS_UNIDENTIFIED = 2,
-                ITEM_STATUS_WEAR = 3,
-                
-        }
-} // package obritia.Common
-
-namespace obritia.Common
-{
-        
-        public enum Lang
-        {
-                LANG_NONE = 0,
-                LANG_KO = 1,
-                LANG_EN = 2,
-                LANG_JP = 3,
-                LANG_CS = 4,
-                LANG_CT = 5,
-                LANG_PT = 6,
-                LANG_DE = 7,
-                LANG_FR = 8,
-                LANG_RU = 9,
-                LANG_MY = 10,
-                LANG_ES = 11,
-                LANG_VN = 12,
-                LANG_ID = 13,
-                LANG_TH = 14,
-                LANG_IT = 15,
-                LANG_TU = 16,
-                LANG_MAX = 17,
-                
-        }
-} // package obritia.Common
-
-namespace obritia.Common
-{
-        
         public enum NoticeType
         {
                 e_LocMain = 0,
@@ -925,7 +885,7 @@ namespace obritia.MessageId
                 GuildTowerEndNoti = 1223,
                 RankRangeDonationReq = 1224,
                 RankRangeDonationAns = 1225,
-                GSUpgradeInfoReq = 1246,
+                GSUpgradeInfoReq = 1245,
                 GSUpgradeInfoAns = 1246,
                 GSUpgradeReq = 1247,
                 GSUpgradeAns = 1248,
