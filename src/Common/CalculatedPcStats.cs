@@ -3,7 +3,8 @@ using ProtoBuf;
 namespace obritia.Common
 {
     /// <summary>
-    /// No field of CalculatedPcStats is named in this library, so it carries none, and a peer's fields are skipped on read.
+    /// No field of CalculatedPcStats is named in this library, so it carries none,
+    /// and a peer's fields are skipped on read.
     /// </summary>
     [ProtoContract]
     public class CalculatedPcStats

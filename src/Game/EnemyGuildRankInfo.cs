@@ -3,7 +3,8 @@ using ProtoBuf;
 namespace obritia.Game
 {
     /// <summary>
-    /// No field of EnemyGuildRankInfo is named in this library, so it carries none, and a peer's fields are skipped on read.
+    /// No field of EnemyGuildRankInfo is named in this library, so it carries none,
+    /// and a peer's fields are skipped on read.
     /// </summary>
     [ProtoContract]
     public class EnemyGuildRankInfo
