@@ -553,7 +553,7 @@ namespace obritia.Client
             /// default is not written, and an absent field keeps its initializer, so a mismatch
             /// would change the value after a round trip.
             /// </summary>
-            private float _arg1 = (float)(0F);
+            private float _arg1 = 0F;
             [DefaultValue((float)(0F))]
             [ProtoMember(15, IsRequired = false, DataFormat = DataFormat.FixedSize)]
             public float arg1
@@ -578,7 +578,7 @@ namespace obritia.Client
             /// A buffType of 0 is not written and reads back as 0, because the initializer and
             /// DefaultValue agree.
             /// </summary>
-            private uint _buffType = (uint)(0L);
+            private uint _buffType = 0;
             [DefaultValue((uint)(0L))]
             [ProtoMember(17, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
             public uint buffType
@@ -587,7 +587,7 @@ namespace obritia.Client
                 set { _buffType = value; }
             }
 
-            private float _buffDuration = (float)(0F);
+            private float _buffDuration = 0F;
             [DefaultValue((float)(0F))]
             [ProtoMember(18, IsRequired = false, DataFormat = DataFormat.FixedSize)]
             public float buffDuration
@@ -596,7 +596,7 @@ namespace obritia.Client
                 set { _buffDuration = value; }
             }
 
-            private float _buffValue = (float)(0F);
+            private float _buffValue = 0F;
             [DefaultValue((float)(0F))]
             [ProtoMember(19, IsRequired = false, DataFormat = DataFormat.FixedSize)]
             public float buffValue
@@ -620,7 +620,7 @@ namespace obritia.Client
             /// Tag 21 comes after the debuffs list. Data written without this field reads back with
             /// an interval of 0.
             /// </summary>
-            private float _buffInterval = (float)(0F);
+            private float _buffInterval = 0F;
             [DefaultValue((float)(0F))]
             [ProtoMember(21, IsRequired = false, DataFormat = DataFormat.FixedSize)]
             public float buffInterval
@@ -792,7 +792,7 @@ namespace obritia.Client
             /// An enchantType of 0 is left out on write. It still reads back as 0 because the
             /// initializer matches the DefaultValue.
             /// </summary>
-            private uint _enchantType = (uint)(0L);
+            private uint _enchantType = 0;
             [DefaultValue((uint)(0L))]
             [ProtoMember(11, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
             public uint enchantType
@@ -903,7 +903,7 @@ namespace obritia.Client
             /// An iconIndex of 0 is not written. It reads back as 0 only because the initializer
             /// matches the DefaultValue.
             /// </summary>
-            private uint _iconIndex = (uint)(0L);
+            private uint _iconIndex = 0;
             [DefaultValue((uint)(0L))]
             [ProtoMember(10, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
             public uint iconIndex

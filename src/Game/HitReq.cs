@@ -136,7 +136,7 @@ namespace obritia.Game
 		/// the initializer, so the two must stay equal. A sent 0 and an absent field look the same
 		/// to the receiver.
 		/// </summary>
-		private float _chargeRatio = (float)0;
+		private float _chargeRatio = 0F;
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float chargeRatio
@@ -149,7 +149,7 @@ namespace obritia.Game
 		/// Tag 7 is not assigned at this level. Tags are numbered per message, so TargetInfo's tag
 		/// 7 does not clash.
 		/// </summary>
-		private uint _ringOutObjId = (uint)0;
+		private uint _ringOutObjId = 0;
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ringOutObjId
@@ -158,7 +158,7 @@ namespace obritia.Game
 		set { _ringOutObjId = value; }
 		}
 
-		private float _netDelay = (float)0;
+		private float _netDelay = 0F;
 		[global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float netDelay
@@ -167,7 +167,7 @@ namespace obritia.Game
 			set { _netDelay = value; }
 		}
 
-		private uint _tick = (uint)0;
+		private uint _tick = 0;
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint tick
@@ -176,7 +176,7 @@ namespace obritia.Game
 			set { _tick = value; }
 		}
 		
-		private uint _skillSeqNum = (uint)0;
+		private uint _skillSeqNum = 0;
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint skillSeqNum

@@ -30,7 +30,7 @@ namespace obritia.Game
 		set { _charName = value; }
 		}
 		
-		private uint _classType = (uint)0;
+		private uint _classType = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint classType
@@ -39,7 +39,7 @@ namespace obritia.Game
 		set { _classType = value; }
 		}
 		
-		private uint _level = (uint)0;
+		private uint _level = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint level
@@ -48,7 +48,7 @@ namespace obritia.Game
 		set { _level = value; }
 		}
 
-		private uint _gem = (uint)0;
+		private uint _gem = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint gem
@@ -60,7 +60,7 @@ namespace obritia.Game
 		/// <summary>
 		/// gem and gold are uint, so they cannot go negative and top out at 4294967295.
 		/// </summary>
-		private uint _gold = (uint)0;
+		private uint _gold = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint gold
@@ -72,7 +72,7 @@ namespace obritia.Game
 		/// <summary>
 		/// A charCount of 0 is not sent and reads back as 0.
 		/// </summary>
-		private uint _charCount = (uint)0;
+		private uint _charCount = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint charCount

@@ -41,7 +41,7 @@ namespace obritia.Game
 		/// <summary>
 		/// rest and cost are omitted at 0, and the receiver reads 0 either way.
 		/// </summary>
-		private uint _rest = (uint)0;
+		private uint _rest = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint rest
@@ -50,7 +50,7 @@ namespace obritia.Game
 		set { _rest = value; }
 		}
 
-		private uint _cost = (uint)0;
+		private uint _cost = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint cost

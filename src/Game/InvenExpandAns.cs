@@ -30,7 +30,7 @@ namespace obritia.Game
 		/// Here cost is tag 3 and rest is tag 4, the reverse of IdentifyItemAns. Match these
 		/// members by tag, not by position.
 		/// </summary>
-		private uint _cost = (uint)0;
+		private uint _cost = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint cost
@@ -39,7 +39,7 @@ namespace obritia.Game
 		set { _cost = value; }
 		}
 
-		private uint _rest = (uint)0;
+		private uint _rest = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint rest
@@ -51,7 +51,7 @@ namespace obritia.Game
 		/// <summary>
 		/// An expandSize of 0 is not written and reads back as 0.
 		/// </summary>
-		private uint _expandSize = (uint)0;
+		private uint _expandSize = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint expandSize

@@ -21,7 +21,7 @@ namespace obritia.Game
 		/// Each bound and count is omitted at 0, so a real zero cannot be told apart from a missing
 		/// field.
 		/// </summary>
-		private uint _minGs = (uint)0;
+		private uint _minGs = 0;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint minGs
@@ -30,7 +30,7 @@ namespace obritia.Game
 		set { _minGs = value; }
 		}
 		
-		private uint _maxGs = (uint)0;
+		private uint _maxGs = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint maxGs
@@ -39,7 +39,7 @@ namespace obritia.Game
 		set { _maxGs = value; }
 		}
 		
-		private uint _maxOptionCount = (uint)0;
+		private uint _maxOptionCount = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint maxOptionCount
@@ -48,7 +48,7 @@ namespace obritia.Game
 		set { _maxOptionCount = value; }
 		}
 		
-		private uint _fixedOptionCount = (uint)0;
+		private uint _fixedOptionCount = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint fixedOptionCount

@@ -28,7 +28,7 @@ namespace obritia.Game
 			set { _changed = value; }
 		}
 		
-		private uint _maxHp = (uint)0;
+		private uint _maxHp = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint maxHp
@@ -37,7 +37,7 @@ namespace obritia.Game
 		set { _maxHp = value; }
 		}
 		
-		private uint _attack = (uint)0;
+		private uint _attack = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint attack
@@ -49,7 +49,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Four bytes when present. 0 is omitted and reads back as 0.
 		/// </summary>
-		private float _speedFactor = (float)0;
+		private float _speedFactor = 0F;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float speedFactor
@@ -58,7 +58,7 @@ namespace obritia.Game
 		set { _speedFactor = value; }
 		}
 		
-		private uint _state = (uint)0;
+		private uint _state = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint state
@@ -70,7 +70,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Tags 1 to 7 are taken. A new member needs a number not used here.
 		/// </summary>
-		private uint _curHp = (uint)0;
+		private uint _curHp = 0;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint curHp

@@ -18,7 +18,7 @@ namespace obritia.Game
 		/// Optional, sitting between two required members. The receiver sees 0 when it was not
 		/// sent.
 		/// </summary>
-		private uint _serverTick = (uint)0;
+		private uint _serverTick = 0;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint serverTick
@@ -53,7 +53,7 @@ namespace obritia.Game
 		/// <summary>
 		/// avgRtt and curRtt are uint. A 0 is not written and reads back as 0.
 		/// </summary>
-		private uint _avgRtt = (uint)0;
+		private uint _avgRtt = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint avgRtt
@@ -62,7 +62,7 @@ namespace obritia.Game
 		set { _avgRtt = value; }
 		}
 
-		private uint _curRtt = (uint)0;
+		private uint _curRtt = 0;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint curRtt

@@ -53,7 +53,7 @@ namespace obritia.Game
 			set { _otherName = value; }
 			}
 			
-			private uint _otherLangId = (uint)0;
+			private uint _otherLangId = 0;
 			[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue(default(uint))]
 			public uint otherLangId
@@ -62,7 +62,7 @@ namespace obritia.Game
 			set { _otherLangId = value; }
 			}
 			
-			private uint _otherClassType = (uint)0;
+			private uint _otherClassType = 0;
 			[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue(default(uint))]
 			public uint otherClassType
