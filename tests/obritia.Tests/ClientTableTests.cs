@@ -4,7 +4,7 @@ using static obritia.Tests.Wire;
 
 namespace obritia.Tests
 {
-    // Job 1: client data tables.
+    // Client data tables.
     public class ClientTableTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using static obritia.Tests.Wire;
 
 namespace obritia.Tests
 {
-    // Job 2: the community server's friend lists.
+    // The community server's friend lists.
     public class CommTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using static obritia.Tests.Wire;
 
 namespace obritia.Tests
 {
-    // Jobs 3 to 9: the game server's messages.
+    // The game server's messages.
     public class GameTests
     {
         [Fact]

@@ -6,7 +6,7 @@ namespace obritia.Tests
 {
     public class MessageIdTests
     {
-        // Job 12: a receiver tells messages apart by their MessageId, so no two may share a number.
+        // A receiver tells messages apart by their MessageId, so no two may share a number.
         [Fact]
         public void EveryMessageIdNumberIsDistinct()
         {

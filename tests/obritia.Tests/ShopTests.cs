@@ -7,7 +7,7 @@ using static obritia.Tests.Wire;
 
 namespace obritia.Tests
 {
-    // Jobs 10 and 11: the shop server and saved purchases.
+    // The shop server and saved purchases.
     public class ShopTests
     {
         [Fact]

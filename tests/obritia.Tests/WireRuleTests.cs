@@ -8,7 +8,7 @@ using static obritia.Tests.Wire;
 
 namespace obritia.Tests
 {
-    // The wire rules that the contracts' comments state and the jobs rest on.
+    // The wire rules that the contracts' comments state.
     public class WireRuleTests
     {
         [Fact]
